@@ -1,0 +1,15 @@
+[System.Serializable]
+public class LevelOneLoader : UnityEngine.MonoBehaviour
+{
+  public LevelOneLoader()
+  {
+  }
+  public virtual void OnTriggerEnter(UnityEngine.Collider tr)
+  {
+    // Loads build-settings scene index 1 for any entering collider; tr is ignored.
+    UnityEngine.Application.LoadLevel(1);
+  }
+  public virtual void Main()
+  {
+  }
+}

@@ -1,0 +1,15 @@
+[System.Serializable]
+public class LevelZeroLoader : UnityEngine.MonoBehaviour
+{
+  public LevelZeroLoader()
+  {
+  }
+  public virtual void OnTriggerEnter(UnityEngine.Collider tr)
+  {
+    // Returns to build-settings index 0 whenever anything enters; tr goes unused.
+    UnityEngine.Application.LoadLevel(0);
+  }
+  public virtual void Main()
+  {
+  }
+}
