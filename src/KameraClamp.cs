@@ -22,8 +22,4 @@ public class KameraClamp : MonoBehaviour
 		positionY.y = clampedY;
 		transform.position = positionY;
 	}
-
-	public virtual void Main()
-	{
-	}
 }

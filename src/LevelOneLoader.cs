@@ -9,7 +9,4 @@ public class LevelOneLoader : UnityEngine.MonoBehaviour
     // Loads build-settings scene index 1 for any entering collider; tr is ignored.
     UnityEngine.Application.LoadLevel(1);
   }
-  public virtual void Main()
-  {
-  }
 }

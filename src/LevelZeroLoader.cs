@@ -9,7 +9,4 @@ public class LevelZeroLoader : UnityEngine.MonoBehaviour
     // Returns to build-settings index 0 whenever anything enters; tr goes unused.
     UnityEngine.Application.LoadLevel(0);
   }
-  public virtual void Main()
-  {
-  }
 }
