@@ -1,9 +1,6 @@
 [System.Serializable]
 public class LevelOneLoader : UnityEngine.MonoBehaviour
 {
-  public LevelOneLoader()
-  {
-  }
   public virtual void OnTriggerEnter(UnityEngine.Collider tr)
   {
     // Loads build-settings scene index 1 for any entering collider; tr is ignored.

@@ -1,9 +1,6 @@
 [System.Serializable]
 public class LevelZeroLoader : UnityEngine.MonoBehaviour
 {
-  public LevelZeroLoader()
-  {
-  }
   public virtual void OnTriggerEnter(UnityEngine.Collider tr)
   {
     // Returns to build-settings index 0 whenever anything enters; tr goes unused.
